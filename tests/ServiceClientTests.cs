@@ -140,6 +140,7 @@ namespace ContractStorage.Tests
             client.InitServiceLoggingInfo();
             client.ReleaseSession();
             Assert.ThrowsAny<CommunicationException>(() => client.REMARKS_Search(new SearchParameter[0], null));
+            client.Abort();
         }
     }
 }
