@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using SuperMap.RealEstate.Contract.Storage.Model;
 using Xunit;
 
@@ -70,6 +72,15 @@ namespace ContractStorage.Tests
                 type.GetProperty("Modify_" + field.Name).SetValue(model, false);
                 field.SetValue(model, SampleOf(field.PropertyType));
                 Assert.False((bool)type.GetProperty("Modify_" + field.Name).GetValue(model), type.Name + "." + field.Name);
+
+                // Sent over a WCF call, the record arrives with the flags that it was sent with.
+                var serializer = new DataContractSerializer(type);
+                var stream = new MemoryStream();
+                serializer.WriteObject(stream, model);
+                stream.Position = 0;
+                object received = serializer.ReadObject(stream);
+                Assert.Equal(value, field.GetValue(received));
+                Assert.False((bool)type.GetProperty("Modify_" + field.Name).GetValue(received), type.Name + "." + field.Name + " received");
             }
 
             PropertyInfo id = type.GetProperty(type.Name + "_ID");

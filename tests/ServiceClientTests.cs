@@ -60,6 +60,30 @@ namespace ContractStorage.Tests
             }
         }
 
+        /// <summary>
+        /// A record keeps its change flags across the wire: a field whose flag the caller cleared is
+        /// not written over a newer value.
+        /// </summary>
+        [Fact]
+        public void UpdateWritesOnlyTheFieldsFlaggedBeforeTheCall()
+        {
+            using (var client = new ServiceClient())
+            {
+                BUSINESSPROJECT stored = client.BUSINESSPROJECT_Insert(new BUSINESSPROJECT { SETTLEMENT_CYCLE = 3, STAFF_NAME = "first" }, null);
+                var byKey = new[] { new SearchParameter("BUSINESSPROJECT_ID", stored.BUSINESSPROJECT_ID) };
+                Assert.True(client.BUSINESSPROJECT_Update(new BUSINESSPROJECT { BUSINESSPROJECT_ID = stored.BUSINESSPROJECT_ID, SETTLEMENT_CYCLE = 6 }, null));
+
+                stored.Modify_SETTLEMENT_CYCLE = false;
+                stored.STAFF_NAME = "second";
+                Assert.True(client.BUSINESSPROJECT_Update(stored, null));
+                BUSINESSPROJECT found = client.BUSINESSPROJECT_Search(byKey, null);
+                Assert.Equal(6, found.SETTLEMENT_CYCLE);
+                Assert.Equal("second", found.STAFF_NAME);
+
+                client.BUSINESSPROJECT_Delete(stored.BUSINESSPROJECT_ID.Value, null);
+            }
+        }
+
         [Fact]
         public void UpdateOfAMissingKeyAnswersFalseAndSearchOnAnUnknownFieldFails()
         {

@@ -49,7 +49,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// ATTACHMENT_ID 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_ATTACHMENT_ID
         {
             get { return _Modify_ATTACHMENT_ID; }
@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// ATTACHMENT_NAME 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_ATTACHMENT_NAME
         {
             get { return _Modify_ATTACHMENT_NAME; }
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// ATTACHMENT_URL 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_ATTACHMENT_URL
         {
             get { return _Modify_ATTACHMENT_URL; }
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// ATTACHMENT_PATH 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_ATTACHMENT_PATH
         {
             get { return _Modify_ATTACHMENT_PATH; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// TABLE_ID 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TABLE_ID
         {
             get { return _Modify_TABLE_ID; }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// TABLE_NAME 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TABLE_NAME
         {
             get { return _Modify_TABLE_NAME; }
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// STAFF_ID 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// STAFF_NAME 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -226,7 +226,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// OPERATE_DATE 字段修改标识,如果需要修改列则为true,不需要修改值为false,只针对Update操作时判断.
         ///</summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }

@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// The change flags are data members themselves, so they are serialized and travel with the
         /// values. The receiving side can then tell which fields the sender touched.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTAL_COUNT
 		{
 			set
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _STARTDATE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STARTDATE
 		{
 			set
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _ENDDATE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENDDATE
 		{
 			set
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _ENDACCOUNT_STARTDATE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENDACCOUNT_STARTDATE
 		{
 			set
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _ENDACCOUNT_ENDDATE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENDACCOUNT_ENDDATE
 		{
 			set
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _GUARANTEERATIO;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GUARANTEERATIO
 		{
 			set
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _NATUREDAY;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_NATUREDAY
 		{
 			set
@@ -320,7 +320,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESSDAYS;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSDAYS
 		{
 			set
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _OPERATE_DATE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
 		{
 			set
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESSPAYMENT_STATUS;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPAYMENT_STATUS
 		{
 			set
@@ -421,7 +421,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _BUSINESSPAYMENT_DESC;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPAYMENT_DESC
 		{
 			set
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESSPAYMENT_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPAYMENT_ID
 		{
 			set
@@ -528,7 +528,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _SHOPROYALTY_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPROYALTY_ID
 		{
 			set
@@ -560,7 +560,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _REGISTERCOMPACT_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID
 		{
 			set
@@ -592,7 +592,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _REGISTERCOMPACT_NAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACT_NAME
 		{
 			set
@@ -624,7 +624,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESSPROJECT_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPROJECT_ID
 		{
 			set
@@ -656,7 +656,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _BUSINESSPROJECT_NAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPROJECT_NAME
 		{
 			set
@@ -688,7 +688,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _MERCHANTS_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MERCHANTS_ID
 		{
 			set
@@ -720,7 +720,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _MERCHANTS_NAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MERCHANTS_NAME
 		{
 			set
@@ -752,7 +752,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _SERVERPART_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
 		{
 			set
@@ -784,7 +784,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _SERVERPART_NAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
 		{
 			set
@@ -818,7 +818,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _SERVERPARTSHOP_ID;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
 		{
 			set
@@ -850,7 +850,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _SERVERPARTSHOP_NAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_NAME
 		{
 			set
@@ -882,7 +882,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESS_TYPE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_TYPE
 		{
 			set
@@ -914,7 +914,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _BUSINESS_BRAND;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_BRAND
 		{
 			set
@@ -946,7 +946,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 return _BUSINESS_BRANDNAME;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_BRANDNAME
 		{
 			set
@@ -978,7 +978,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _REVENUE_ACCOUNT;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REVENUE_ACCOUNT
 		{
 			set
@@ -1010,7 +1010,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _ACTUAL_REVENUE;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACTUAL_REVENUE
 		{
 			set
@@ -1042,7 +1042,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 				return _TICKET_COUNT;
 			}
 		}
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TICKET_COUNT
 		{
 			set

@@ -39,7 +39,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// Public so the save layer can read the flag and a caller can clear it after saving.
         /// Writing true here marks the column for saving without changing its value.
         /// </summary>
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SETTLEMENT_CYCLE
         {
             get { return this._Modify_SETTLEMENT_CYCLE; }
@@ -61,7 +61,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return this._Modify_STAFF_ID; }
@@ -83,7 +83,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return this._Modify_STAFF_NAME; }
@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return this._Modify_OPERATE_DATE; }
@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PROJECT_VALID
         {
             get { return this._Modify_PROJECT_VALID; }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_BUSINESSPROJECT_DESC
         {
             get { return this._Modify_BUSINESSPROJECT_DESC; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// Tracks only changes made through BUSINESSPROJECT_ID. Assignments through
         /// BUSINESSPROJECT_ID_Encrypt leave it untouched.
         /// </summary>
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_BUSINESSPROJECT_ID
         {
             get { return this._Modify_BUSINESSPROJECT_ID; }
@@ -246,7 +246,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_BUSINESSPROJECT_NAME
         {
             get { return this._Modify_BUSINESSPROJECT_NAME; }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return this._Modify_SERVERPARTSHOP_ID; }
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPARTSHOP_NAME
         {
             get { return this._Modify_SERVERPARTSHOP_NAME; }
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PROJECT_STARTDATE
         {
             get { return this._Modify_PROJECT_STARTDATE; }
@@ -338,7 +338,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PROJECT_ENDDATE
         {
             get { return this._Modify_PROJECT_ENDDATE; }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PROJECT_DAYS
         {
             get { return this._Modify_PROJECT_DAYS; }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_GUARANTEE_RATE
         {
             get { return this._Modify_GUARANTEE_RATE; }
@@ -414,7 +414,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_GUARANTEE_PRICE
         {
             get { return this._Modify_GUARANTEE_PRICE; }
@@ -436,7 +436,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_OVERGUARANTEE_RATE
         {
             get { return this._Modify_OVERGUARANTEE_RATE; }
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID
         {
             get { return this._Modify_REGISTERCOMPACT_ID; }
@@ -480,7 +480,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_NAME
         {
             get { return this._Modify_COMPACT_NAME; }
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_MULTIPROJECT_STATE
         {
             get { return this._Modify_MULTIPROJECT_STATE; }
@@ -524,7 +524,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_MERCHANTS_ID
         {
             get { return this._Modify_MERCHANTS_ID; }
@@ -546,7 +546,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_MERCHANTS_NAME
         {
             get { return this._Modify_MERCHANTS_NAME; }
@@ -568,7 +568,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_BUSINESS_TYPE
         {
             get { return this._Modify_BUSINESS_TYPE; }
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMemberAttribute]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SETTLEMENT_MODES
         {
             get { return this._Modify_SETTLEMENT_MODES; }

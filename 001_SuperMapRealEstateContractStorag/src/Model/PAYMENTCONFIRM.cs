@@ -85,7 +85,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 主键-序列;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTCONFIRM_ID 
         {
             get
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 合同ID;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID 
         {
             get
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// BUSINESSPROJECT_ID;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPROJECT_ID 
         {
             get
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 商户Id;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MERCHANTS_ID 
         {
             get
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 缴费单位名称;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MERCHANTS_NAME 
         {
             get
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 缴费月份;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MANAGEMONTH 
         {
             get
@@ -330,7 +330,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 业务类型;4 物业管理费、5 停车费、1 租金、2 履约保证金、3 投标保证金;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_TYPE 
         {
             get
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// ACCOUNT_TYPE;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCOUNT_TYPE 
         {
             get
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// ACCOUNT_NAME;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCOUNT_NAME 
         {
             get
@@ -453,7 +453,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 到账金额;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCOUNT_AMOUNT 
         {
             get
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 到账日期;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCOUNT_DATE 
         {
             get
@@ -535,7 +535,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 实际缴费金额;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACTUAL_PAYMENT 
         {
             get
@@ -574,7 +574,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 实际缴费日期;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTDATE 
         {
             get
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 暂存余额;余额-分摊缴费总金额（不算罚金）;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CURRENTBALANCE 
         {
             get
@@ -656,7 +656,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 缴费账户信息;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_ACCOUNTINFO 
         {
             get
@@ -695,7 +695,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// ATTACHMENT_FILES;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ATTACHMENT_FILES 
         {
             get
@@ -734,7 +734,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 确认人Id;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID 
         {
             get
@@ -773,7 +773,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 确认人;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME 
         {
             get
@@ -816,7 +816,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// CONFIRMDATE;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONFIRMDATE 
         {
             get
@@ -859,7 +859,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 最小值：0。最大值：1。默认值：1;确认状态;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTCONFIRM_VALID 
         {
             get
@@ -898,7 +898,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
 		/// <summary>
 		/// 描述;
 		/// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTCONFIRM_DESC 
         {
             get

@@ -13,9 +13,9 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
     public class REGISTERCOMPACT : IREGISTERCOMPACT,IModifyREGISTERCOMPACT
     {private DateTime? _OPERATE_DATE;
         /// <summary>
-        /// When deserialized, this setter runs like any other assignment. If the value arrives
-        /// after its Modify_ flag, a received false can turn into true whenever the value differs
-        /// from the default null.
+        /// When deserialized, this setter runs like any other assignment and may raise the flag.
+        /// The Modify_ flags carry Order = 1, so they arrive after the values and the received
+        /// flag is the one kept.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute]
         public DateTime? OPERATE_DATE
@@ -38,7 +38,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// back to false.
         /// </summary>
         private bool _Modify_OPERATE_DATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }
@@ -59,7 +59,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECONDPART_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECONDPART_ID
         {
             get { return _Modify_SECONDPART_ID; }
@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_THREEPART_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_THREEPART_ID
         {
             get { return _Modify_THREEPART_ID; }
@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_FIRSTPART_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_FIRSTPART_ID
         {
             get { return _Modify_FIRSTPART_ID; }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_REGISTERCOMPACT_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID
         {
             get { return _Modify_REGISTERCOMPACT_ID; }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_PROINSTCOMPACT_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_PROINSTCOMPACT_ID
         {
             get { return _Modify_PROINSTCOMPACT_ID; }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_REGISTERCOMPACT_HOSTID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_REGISTERCOMPACT_HOSTID
         {
             get { return _Modify_REGISTERCOMPACT_HOSTID; }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_TYPE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_TYPE
         {
             get { return _Modify_COMPACT_TYPE; }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_DETAILS;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_DETAILS
         {
             get { return _Modify_COMPACT_DETAILS; }
@@ -296,7 +296,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_NAME;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_NAME
         {
             get { return _Modify_COMPACT_NAME; }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_CODE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_CODE
         {
             get { return _Modify_COMPACT_CODE; }
@@ -342,7 +342,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_ORGANIZER_TEL;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_ORGANIZER_TEL
         {
             get { return _Modify_ORGANIZER_TEL; }
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_FIRSTPART_NAME;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_FIRSTPART_NAME
         {
             get { return _Modify_FIRSTPART_NAME; }
@@ -384,7 +384,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_FIRSTPART_MOBILE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_FIRSTPART_MOBILE
         {
             get { return _Modify_FIRSTPART_MOBILE; }
@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_FIRSTPART_LINKMAN;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_FIRSTPART_LINKMAN
         {
             get { return _Modify_FIRSTPART_LINKMAN; }
@@ -426,7 +426,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECONDPART_NAME;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECONDPART_NAME
         {
             get { return _Modify_SECONDPART_NAME; }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECONDPART_MOBILE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECONDPART_MOBILE
         {
             get { return _Modify_SECONDPART_MOBILE; }
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECONDPART_LINKMAN;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECONDPART_LINKMAN
         {
             get { return _Modify_SECONDPART_LINKMAN; }
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_THREEPART_NAME;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_THREEPART_NAME
         {
             get { return _Modify_THREEPART_NAME; }
@@ -510,7 +510,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_THREEPART_MOBILE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_THREEPART_MOBILE
         {
             get { return _Modify_THREEPART_MOBILE; }
@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_THREEPART_LINKMAN;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_THREEPART_LINKMAN
         {
             get { return _Modify_THREEPART_LINKMAN; }
@@ -552,7 +552,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_STARTDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_STARTDATE
         {
             get { return _Modify_COMPACT_STARTDATE; }
@@ -573,7 +573,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_ENDDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_ENDDATE
         {
             get { return _Modify_COMPACT_ENDDATE; }
@@ -596,7 +596,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_AMOUNT;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_AMOUNT
         {
             get { return _Modify_COMPACT_AMOUNT; }
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_ACCOUNTDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_ACCOUNTDATE
         {
             get { return _Modify_COMPACT_ACCOUNTDATE; }
@@ -642,7 +642,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_DURATION;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_DURATION
         {
             get { return _Modify_DURATION; }
@@ -667,7 +667,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_DURATIONDAY;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_DURATIONDAY
         {
             get { return _Modify_DURATIONDAY; }
@@ -692,7 +692,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECURITYDEPOSIT;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECURITYDEPOSIT
         {
             get { return _Modify_SECURITYDEPOSIT; }
@@ -717,7 +717,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECURITYDEPOSIT_STARTDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECURITYDEPOSIT_STARTDATE
         {
             get { return _Modify_SECURITYDEPOSIT_STARTDATE; }
@@ -738,7 +738,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SECURITYDEPOSIT_ENDDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SECURITYDEPOSIT_ENDDATE
         {
             get { return _Modify_SECURITYDEPOSIT_ENDDATE; }
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SAFETYRISKMORTGAGE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SAFETYRISKMORTGAGE
         {
             get { return _Modify_SAFETYRISKMORTGAGE; }
@@ -783,7 +783,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SAFETYRISKMORTGAGE_STARTDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SAFETYRISKMORTGAGE_STARTDATE
         {
             get { return _Modify_SAFETYRISKMORTGAGE_STARTDATE; }
@@ -804,7 +804,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_SAFETYRISKMORTGAGE_ENDDATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_SAFETYRISKMORTGAGE_ENDDATE
         {
             get { return _Modify_SAFETYRISKMORTGAGE_ENDDATE; }
@@ -829,7 +829,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_ATTACHMENT_STATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_ATTACHMENT_STATE
         {
             get { return _Modify_ATTACHMENT_STATE; }
@@ -854,7 +854,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_STATE;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_STATE
         {
             get { return _Modify_COMPACT_STATE; }
@@ -875,7 +875,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_ORGANIZER_LINKMAN;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_ORGANIZER_LINKMAN
         {
             get { return _Modify_ORGANIZER_LINKMAN; }
@@ -896,7 +896,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_ORGANIZER;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_ORGANIZER
         {
             get { return _Modify_ORGANIZER; }
@@ -921,7 +921,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_STAFF_ID;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -942,7 +942,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_STAFF_NAME;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -963,7 +963,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             }
         }
         private bool _Modify_COMPACT_DESC;
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public bool Modify_COMPACT_DESC
         {
             get { return _Modify_COMPACT_DESC; }

@@ -101,7 +101,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACTSUB_ID
         {
             // Deserialization skips field initializers, so after a transfer this flag holds
@@ -139,9 +139,9 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             {
                 if (this._REGISTERCOMPACT_ID != value)
                 {
-                    // Under the default alphabetical member order, Modify_REGISTERCOMPACT_ID is
-                    // deserialized before this member. A non-null value arriving after it
-                    // therefore raises the flag again, whatever the payload said.
+                    // The Modify_ members carry Order = 1, so Modify_REGISTERCOMPACT_ID is
+                    // deserialized after this member. The flag raised here on arrival is then
+                    // replaced by the one the payload carried.
                     this._REGISTERCOMPACT_ID = value;
                     this._Modify_REGISTERCOMPACT_ID = true;
                 }
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID
         {
             get
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_CHILDTYPE
         {
             get
@@ -242,7 +242,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_TYPE
         {
             get
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_TRADE
         {
             get
@@ -332,7 +332,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_BRAND
         {
             get
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_TYPE
         {
             get
@@ -425,7 +425,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATING_AREA
         {
             get
@@ -471,7 +471,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATING_SITE
         {
             get
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATING_SCOPE
         {
             get
@@ -561,7 +561,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RENTFREE_STARTDATE
         {
             get
@@ -607,7 +607,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RENTFREE_ENDDATE
         {
             get
@@ -651,7 +651,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DECORATE_STARTDATE
         {
             get
@@ -697,7 +697,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DECORATE_ENDDATE
         {
             get
@@ -741,7 +741,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REPAIR_TIME
         {
             get
@@ -785,7 +785,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SETTLEMENT_MODES
         {
             get
@@ -829,7 +829,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SETTLEMENT_CYCLE
         {
             get
@@ -875,7 +875,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROPERTY_FEE
         {
             get
@@ -919,7 +919,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EQUIPMENT_DEPOSIT
         {
             get
@@ -963,7 +963,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_WATER_CHARGE
         {
             get
@@ -1007,7 +1007,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ELECTRICITY_FEES
         {
             get
@@ -1051,7 +1051,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OTHER_SCHARGE
         {
             get
@@ -1095,7 +1095,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTREGION
         {
             get
@@ -1139,7 +1139,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_BASIS
         {
             get
@@ -1183,7 +1183,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_DPDESC
         {
             get

@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REMARKS_ID
         {
             get
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_ID
         {
             get
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_NAME
         {
             get
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REMARKS_CONTENT
         {
             get
@@ -252,8 +252,8 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
             {
                 return this._STAFF_ID;
             }
-            // Members sorting after "Modify_" are deserialized after their flags. A non-null value
-            // here re-raises Modify_STAFF_ID on arrival.
+            // The Modify_ flags carry Order = 1 and are deserialized after the values, so a flag
+            // raised here on arrival is replaced by the one sent.
             set
             {
                 if (this._STAFF_ID != value)
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -358,7 +358,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -403,7 +403,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 是否修改了可空字段。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REMARKS_STATUS
         {
             get

@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// The flag can also be set or cleared directly. Clearing it does not touch the value, so a
         /// caller may reset the flags after saving.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REVENUECONFIRM_ID
         {
             get
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPROJECT_ID
         {
             get
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPROYALTY_ID
         {
             get
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get
@@ -246,7 +246,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_MONTH
         {
             get
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_STARTDATE
         {
             get
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_ENDDATE
         {
             get
@@ -337,7 +337,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_DAYS
         {
             get
@@ -370,7 +370,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GUARANTEE_AMOUNT
         {
             get
@@ -399,7 +399,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACTUAL_REVENUE
         {
             get
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PARTYA_SHAREPROFIT
         {
             get
@@ -459,7 +459,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PARTYB_SHAREPROFIT
         {
             get
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PARTYC_SHAREPROFIT
         {
             get
@@ -517,7 +517,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_LIQUIDATION_AMOUNT
         {
             get
@@ -546,7 +546,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACTUAL_ACCOUNTS
         {
             get
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REVENUE_VALID
         {
             get
@@ -605,7 +605,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REVENUECONFIRM_DESC
         {
             get

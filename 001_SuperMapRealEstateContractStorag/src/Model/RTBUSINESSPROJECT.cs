@@ -69,7 +69,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 _RTBUSINESSPROJECT_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTBUSINESSPROJECT_ID
         {
             get
@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REGISTERCOMPACT_ID
         {
             get
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESSPROJECT_ID
         {
             get

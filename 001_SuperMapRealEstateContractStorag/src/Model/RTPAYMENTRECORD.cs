@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 _RTPAYMENTRECORD_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPAYMENTRECORD_ID
         {
             get
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTCONFIRM_ID
         {
             get
@@ -139,7 +139,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SEPARATE_ID
         {
             get
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SEPARATE_AMOUNT
         {
             get
@@ -200,7 +200,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPAYMENTRECORD_VALID
         {
             get
@@ -290,7 +290,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPAYMENTRECORD_DESC
         {
             get

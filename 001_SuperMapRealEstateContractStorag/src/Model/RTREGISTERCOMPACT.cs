@@ -100,7 +100,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _RTREGISTERCOMPACT_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RTREGISTERCOMPACT_ID 
         { 
             get { return this._Modify_RTREGISTERCOMPACT_ID; } 
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _REGISTERCOMPACT_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_REGISTERCOMPACT_ID 
         { 
             get { return this._Modify_REGISTERCOMPACT_ID; } 
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SERVERPART_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_ID 
         { 
             get { return this._Modify_SERVERPART_ID; } 
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _PROVINCE_CODE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROVINCE_CODE 
         { 
             get { return this._Modify_PROVINCE_CODE; } 

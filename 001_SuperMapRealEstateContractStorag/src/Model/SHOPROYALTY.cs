@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SHOPROYALTY_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SHOPROYALTY_ID 
         { 
             get { return this._Modify_SHOPROYALTY_ID; } 
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _REGISTERCOMPACT_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_REGISTERCOMPACT_ID 
         { 
             get { return this._Modify_REGISTERCOMPACT_ID; } 
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _BUSINESSPROJECT_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_BUSINESSPROJECT_ID 
         { 
             get { return this._Modify_BUSINESSPROJECT_ID; } 
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _MERCHANTS_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_ID 
         { 
             get { return this._Modify_MERCHANTS_ID; } 
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SERVERPARTSHOP_ID 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSHOP_ID 
         { 
             get { return this._Modify_SERVERPARTSHOP_ID; } 
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SERVERPARTSHOP_NAME 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSHOP_NAME 
         { 
             get { return this._Modify_SERVERPARTSHOP_NAME; } 
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _FEWTHYEAR 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_FEWTHYEAR 
         { 
             get { return this._Modify_FEWTHYEAR; } 
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _BUSINESS_TYPE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_BUSINESS_TYPE 
         { 
             get { return this._Modify_BUSINESS_TYPE; } 
@@ -415,7 +415,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SETTLEMENT_MODES 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SETTLEMENT_MODES 
         { 
             get { return this._Modify_SETTLEMENT_MODES; } 
@@ -455,7 +455,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SETTLEMENT_CYCLE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SETTLEMENT_CYCLE 
         { 
             get { return this._Modify_SETTLEMENT_CYCLE; } 
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _STARTDATE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_STARTDATE 
         { 
             get { return this._Modify_STARTDATE; } 
@@ -537,7 +537,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _ENDDATE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_ENDDATE 
         { 
             get { return this._Modify_ENDDATE; } 
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _EXPENSE_TYPE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_EXPENSE_TYPE 
         { 
             get { return this._Modify_EXPENSE_TYPE; } 
@@ -614,7 +614,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _EXPENSE_NAME 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_EXPENSE_NAME 
         { 
             get { return this._Modify_EXPENSE_NAME; } 
@@ -656,7 +656,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _EXPENSE_AMOUNT 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_EXPENSE_AMOUNT 
         { 
             get { return this._Modify_EXPENSE_AMOUNT; } 
@@ -696,7 +696,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SHOPROYALTY_STATE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SHOPROYALTY_STATE 
         { 
             get { return this._Modify_SHOPROYALTY_STATE; } 
@@ -737,7 +737,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _RENTFEE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RENTFEE 
         { 
             get { return this._Modify_RENTFEE; } 
@@ -778,7 +778,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _MINTURNOVER 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MINTURNOVER 
         { 
             get { return this._Modify_MINTURNOVER; } 
@@ -818,7 +818,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _GUARANTEERATIO 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_GUARANTEERATIO 
         { 
             get { return this._Modify_GUARANTEERATIO; } 
@@ -859,7 +859,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _EXCESSRATIO 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_EXCESSRATIO 
         { 
             get { return this._Modify_EXCESSRATIO; } 
@@ -899,7 +899,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _SMOKERATIO 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SMOKERATIO 
         { 
             get { return this._Modify_SMOKERATIO; } 
@@ -940,7 +940,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _NATUREDAY 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_NATUREDAY 
         { 
             get { return this._Modify_NATUREDAY; } 
@@ -980,7 +980,7 @@ namespace SuperMap.RealEstate.Contract.Storage.Model
         /// <summary>
         /// 描绘 _PROPERTY_FEE 是否改变
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROPERTY_FEE 
         { 
             get { return this._Modify_PROPERTY_FEE; } 
