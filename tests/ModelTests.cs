@@ -58,6 +58,7 @@ namespace ContractStorage.Tests
         public void EveryModelTracksItsFieldsAndEncryptsItsId(Type type)
         {
             PropertyInfo[] properties = type.GetProperties();
+            var serializer = new DataContractSerializer(type);
             foreach (PropertyInfo field in properties.Where(p => properties.Any(f => f.Name == "Modify_" + p.Name)))
             {
                 object model = Activator.CreateInstance(type);
@@ -74,7 +75,6 @@ namespace ContractStorage.Tests
                 Assert.False((bool)type.GetProperty("Modify_" + field.Name).GetValue(model), type.Name + "." + field.Name);
 
                 // Sent over a WCF call, the record arrives with the flags that it was sent with.
-                var serializer = new DataContractSerializer(type);
                 var stream = new MemoryStream();
                 serializer.WriteObject(stream, model);
                 stream.Position = 0;
