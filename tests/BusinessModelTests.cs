@@ -8,8 +8,9 @@ using References = SuperMap.RealEstate.Contract.Storage.References;
 namespace ContractStorage.Tests
 {
     /// <summary>
-    /// J3, J4 and the Transaction join of J5 through classes derived from the business models, as
-    /// the library's caller derives them, against the stand-in service.
+    /// Load, check and delete, the DataRow constructors and the Transaction join, through classes
+    /// derived from the business models as the library's caller derives them, against the
+    /// stand-in service.
     /// </summary>
     [Collection("service")]
     public class BusinessModelTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace ContractStorage.Tests
 {
     /// <summary>
-    /// J1: change flags and the encrypted ID of the twelve models.
+    /// Change flags and the encrypted ID of the twelve models.
     /// </summary>
     public class ModelTests
     {

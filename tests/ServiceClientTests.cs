@@ -11,7 +11,8 @@ using Xunit;
 namespace ContractStorage.Tests
 {
     /// <summary>
-    /// J2, J5, J6, J7 and J8 through ServiceClient against the stand-in service.
+    /// Table calls, transactions, SQL, the operation log calls and the end of a session through
+    /// ServiceClient against the stand-in service.
     /// </summary>
     [Collection("service")]
     public class ServiceClientTests
