@@ -14,7 +14,7 @@ using SuperMap.RealEstate.NetworkDeployed;
 namespace SuperMap.RealEstate.Contract.Storage.References
 {
     /// <summary>
-    /// 交易项目 BusinessModelLoggin
+    /// 交易项目 BusinessModelLogging
     /// </summary>
     public abstract class RTBUSINESSPROJECT : BusinessModelLogging<DALModel.RTBUSINESSPROJECT, ServiceClient, TableSchema_RTBUSINESSPROJECT>, IRTBUSINESSPROJECT
     {

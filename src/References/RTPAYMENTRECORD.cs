@@ -14,7 +14,7 @@ using SuperMap.RealEstate.NetworkDeployed;
 namespace SuperMap.RealEstate.Contract.Storage.References
 {
     /// <summary>
-    /// 分成比例 BusinessModelLoggin
+    /// 分成比例 BusinessModelLogging
     /// </summary>
     public abstract class RTPAYMENTRECORD : BusinessModelLogging<DALModel.RTPAYMENTRECORD, ServiceClient, TableSchema_RTPAYMENTRECORD>, IRTPAYMENTRECORD
     {

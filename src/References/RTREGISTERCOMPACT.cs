@@ -14,7 +14,7 @@ using SuperMap.RealEstate.NetworkDeployed;
 namespace SuperMap.RealEstate.Contract.Storage.References
 {
     /// <summary>
-    /// 备案合同关系 BusinessModelLoggin
+    /// 备案合同关系 BusinessModelLogging
     /// </summary>
     public abstract class RTREGISTERCOMPACT : BusinessModelLogging<DALModel.RTREGISTERCOMPACT, ServiceClient, TableSchema_RTREGISTERCOMPACT>, IRTREGISTERCOMPACT
     {

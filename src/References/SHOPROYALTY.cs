@@ -15,7 +15,7 @@ using SuperMap.RealEstate.NetworkDeployed;
 namespace SuperMap.RealEstate.Contract.Storage.References
 {
     /// <summary>
-    /// 柜台提成 BusinessModelLoggin
+    /// 柜台提成 BusinessModelLogging
     /// </summary>
     public abstract class SHOPROYALTY : BusinessModelLogging<DALModel.SHOPROYALTY, ServiceClient, TableSchema_SHOPROYALTY>, ISHOPROYALTY
     {
