@@ -61,6 +61,7 @@ namespace ContractStorage.Tests
             var serializer = new DataContractSerializer(type);
             foreach (PropertyInfo field in properties.Where(p => properties.Any(f => f.Name == "Modify_" + p.Name)))
             {
+                PropertyInfo modify = type.GetProperty("Modify_" + field.Name);
                 object model = Activator.CreateInstance(type);
                 object value = SampleOf(field.PropertyType);
                 field.SetValue(model, value);
@@ -70,9 +71,9 @@ namespace ContractStorage.Tests
                 }
                 Assert.Equal(value, field.GetValue(model));
 
-                type.GetProperty("Modify_" + field.Name).SetValue(model, false);
+                modify.SetValue(model, false);
                 field.SetValue(model, SampleOf(field.PropertyType));
-                Assert.False((bool)type.GetProperty("Modify_" + field.Name).GetValue(model), type.Name + "." + field.Name);
+                Assert.False((bool)modify.GetValue(model), type.Name + "." + field.Name);
 
                 // Sent over a WCF call, the record arrives with the flags that it was sent with.
                 var stream = new MemoryStream();
@@ -80,7 +81,7 @@ namespace ContractStorage.Tests
                 stream.Position = 0;
                 object received = serializer.ReadObject(stream);
                 Assert.Equal(value, field.GetValue(received));
-                Assert.False((bool)type.GetProperty("Modify_" + field.Name).GetValue(received), type.Name + "." + field.Name + " received");
+                Assert.False((bool)modify.GetValue(received), type.Name + "." + field.Name + " received");
             }
 
             PropertyInfo id = type.GetProperty(type.Name + "_ID");
